@@ -20,7 +20,7 @@ internal sealed class _SmallBasicProgram
         {
             // The comparison gives a Primitive, which is turned into a bool; the loop goes on only
             // while tries is above zero.
-            if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((tries > (Microsoft.SmallBasic.Library.Primitive)0d)))
+            if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(tries > (Microsoft.SmallBasic.Library.Primitive)0d))
             {
                 break;
             }
